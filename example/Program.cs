@@ -22,9 +22,9 @@ namespace Bentley.MelvaLor.ContentManagementShuttle.Example
             }
             try
             {
-                string text = File.ReadAllText(args[0]);
+                byte[] data = File.ReadAllBytes(args[0]);
                 string rootName;
-                using (XmlReader reader = XmlReader.Create(new StringReader(text)))
+                using (XmlReader reader = XmlReader.Create(new MemoryStream(data)))
                 {
                     reader.MoveToContent();
                     rootName = reader.LocalName;
@@ -37,9 +37,9 @@ namespace Bentley.MelvaLor.ContentManagementShuttle.Example
                 }
                 XmlSerializer serializer = new XmlSerializer(type);
                 object content;
-                using (StringReader reader = new StringReader(text))
+                using (MemoryStream stream = new MemoryStream(data))
                 {
-                    content = serializer.Deserialize(reader);
+                    content = serializer.Deserialize(stream);
                 }
                 XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
                 namespaces.Add("", "Bentley-ContentManagement");

@@ -11,7 +11,7 @@ namespace Bentley.MelvaLor.ContentManagementShuttle {
         
         private Bentley_Civil__Model_SiteSchema_ContentManagementSidewalkObjectSettings__OpenSiteSettings bentley_Civil__Model_SiteSchema_ContentManagementSidewalkObjectSettings__OpenSiteSettingsField;
         
-        private FeatureRef featureDefinitionRefField;
+        private FeatureRef[] featureDefinitionRefField;
 
         private TaggedFeatureRef[] taggedFeatureSymbologyRefField;
 
@@ -27,7 +27,8 @@ namespace Bentley.MelvaLor.ContentManagementShuttle {
             }
         }
         
-        public FeatureRef FeatureDefinitionRef {
+        [System.Xml.Serialization.XmlElementAttribute("FeatureDefinitionRef")]
+        public FeatureRef[] FeatureDefinitionRef {
             get {
                 return this.featureDefinitionRefField;
             }

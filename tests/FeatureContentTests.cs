@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Reflection;
+using System.Text;
 using Xunit;
 
 namespace Bentley.MelvaLor.ContentManagementShuttle.Tests
@@ -76,6 +79,14 @@ namespace Bentley.MelvaLor.ContentManagementShuttle.Tests
             Assert.Equal("0.15", setting.OpenSiteSetting_Value);
             Assert.Equal("Building Pad", pad.PadObjectSettingsSurfaceTemplate);
             Assert.Equal("Pad Grading", pad.FeatureDefinitionRef[1].name);
+
+            SidewalkFeatureDefinition sidewalk = Content.RoundTrip<SidewalkFeatureDefinition>("""
+                <SidewalkFeatureDefinition ApplicationObjectSettingsProviderName="OpenSite" xmlns="Bentley-ContentManagement">
+                  <FeatureDefinitionRef featurePath="Site\Sidewalks" name="Back of Walk" />
+                  <FeatureDefinitionRef featurePath="Site\Sidewalks" name="Front of Walk" />
+                </SidewalkFeatureDefinition>
+                """);
+            Assert.Equal("Front of Walk", sidewalk.FeatureDefinitionRef[1].name);
         }
 
         [Fact]
@@ -173,6 +184,29 @@ namespace Bentley.MelvaLor.ContentManagementShuttle.Tests
             Assert.Equal(2, wireRun.TaggedFeatureSymbologyRef.Length);
             Assert.Equal("TagProfile", wireRun.TaggedFeatureSymbologyRef[1].tag);
             Assert.Equal("Electrical", wireRun.ApplicationObjectSettingsProviderName);
+        }
+
+        [Fact]
+        public void ExampleWritesBackADocumentReadInItsDeclaredEncoding()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllBytes(path, Encoding.Latin1.GetBytes("""
+                <?xml version="1.0" encoding="ISO-8859-1"?>
+                <TerrainFeatureDefinition ApplicationObjectSettingsProviderName="Gelände" xmlns="Bentley-ContentManagement" />
+                """));
+            TextWriter console = Console.Out;
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+            try
+            {
+                Assert.Equal(0, Assembly.Load("Example").EntryPoint.Invoke(null, new object[] { new[] { path } }));
+            }
+            finally
+            {
+                Console.SetOut(console);
+                File.Delete(path);
+            }
+            Assert.Contains("ApplicationObjectSettingsProviderName=\"Gelände\"", output.ToString());
         }
 
         [Fact]
